@@ -5,7 +5,7 @@ import java.awt.geom.Path2D;
 import java.awt.geom.RoundRectangle2D;
 
 public class Path {
-    public enum Direction { CW, CCW }
+    public enum Direction { CW }
 
     final Path2D.Float mShape = new Path2D.Float(Path2D.WIND_NON_ZERO);
 
