@@ -1,5 +1,5 @@
-// Stand-in for the Android framework's android.widget.ImageView: the drawable it is given; a
-// bitmap is given as a BitmapDrawable.
+// Stand-in for the Android framework's android.widget.ImageView: a bitmap is given to
+// setImageDrawable as a BitmapDrawable; the drawable is not kept, as nothing here draws it.
 package android.widget;
 
 import android.content.Context;
@@ -10,17 +10,14 @@ import android.util.AttributeSet;
 import android.view.View;
 
 public class ImageView extends View {
-    private Drawable mDrawable;
-
     public ImageView(Context context) { super(context); }
 
     public ImageView(Context context, AttributeSet attrs) { super(context, attrs); }
 
     public ImageView(Context context, AttributeSet attrs, int defStyleAttr) { super(context, attrs, defStyleAttr); }
 
-    public void setImageDrawable(Drawable drawable) { mDrawable = drawable; }
+    public void setImageDrawable(Drawable drawable) {
+    }
 
     public void setImageBitmap(Bitmap bm) { setImageDrawable(new BitmapDrawable(getResources(), bm)); }
-
-    public Drawable getDrawable() { return mDrawable; }
 }

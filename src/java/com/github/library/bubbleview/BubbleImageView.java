@@ -10,13 +10,14 @@ import android.util.AttributeSet;
 import android.widget.ImageView;
 
 /**
- * An ImageView that shows its image inside a bubble the size of the view: a BITMAP BubbleDrawable,
- * made again when the image or the view's size changes.
+ * An ImageView that shows its image inside a bubble the size of the view: the image as a bitmap in
+ * a BITMAP BubbleDrawable, made again when the image or the view's size changes.
  */
 public class BubbleImageView extends ImageView {
     /** The side, in dp, of the bitmap made from a drawable while the view has no size yet. */
     private static final int DEFAULT_SIZE = 100;
 
+    private Bitmap bitmap;
     private BubbleDrawable bubbleDrawable;
 
     public BubbleImageView(Context context) {
@@ -34,6 +35,7 @@ public class BubbleImageView extends ImageView {
     @Override
     public void setImageDrawable(Drawable drawable) {
         super.setImageDrawable(drawable);
+        bitmap = getBitmapFromDrawable(getContext(), drawable, getWidth(), getHeight(), DEFAULT_SIZE);
         setUp();
     }
 
@@ -50,7 +52,6 @@ public class BubbleImageView extends ImageView {
 
     private void setUp() {
         int width = getWidth(), height = getHeight();
-        Bitmap bitmap = getBitmapFromDrawable(getContext(), getDrawable(), width, height, DEFAULT_SIZE);
         bubbleDrawable = bitmap == null || width <= 0 || height <= 0 ? null
                 : new BubbleDrawable.Builder().rect(new RectF(0, 0, width, height)).bubbleBitmap(bitmap).build();
     }
