@@ -13,6 +13,15 @@ public class BubbleDrawableTests
 		return bitmap;
 	}
 
+	/// <summary>A 2x1 image: red on the left, blue on the right.</summary>
+	internal static Bitmap Image()
+	{
+		var image = Bitmap.CreateBitmap(2, 1, Bitmap.Config.Argb8888);
+		image.SetPixel(0, 0, Red);
+		image.SetPixel(1, 0, Blue);
+		return image;
+	}
+
 	static BubbleDrawable.Builder Builder(BubbleDrawable.ArrowLocation location)
 		=> new BubbleDrawable.Builder().Rect(new RectF(10, 10, 90, 90)).ArrowLocation(location)
 			.ArrowWidth(20).ArrowHeight(20).ArrowPosition(30).Angle(10).BubbleColor(Green);
@@ -49,11 +58,7 @@ public class BubbleDrawableTests
 	[Fact]
 	public void BitmapBubbleShowsItsImageScaledToTheRect()
 	{
-		var image = Bitmap.CreateBitmap(2, 1, Bitmap.Config.Argb8888);
-		image.SetPixel(0, 0, Red);
-		image.SetPixel(1, 0, Blue);
-
-		var bitmap = Draw(new BubbleDrawable.Builder().Rect(new RectF(0, 0, 100, 100)).BubbleBitmap(image).Build());
+		var bitmap = Draw(new BubbleDrawable.Builder().Rect(new RectF(0, 0, 100, 100)).BubbleBitmap(Image()).Build());
 
 		Assert.Equal(Red, bitmap.GetPixel(40, 50));
 		Assert.Equal(Blue, bitmap.GetPixel(60, 50));

@@ -10,14 +10,6 @@ using static BubbleDrawableTests;
 
 public class BubbleImageViewTests
 {
-	static Bitmap Image()
-	{
-		var image = Bitmap.CreateBitmap(2, 1, Bitmap.Config.Argb8888);
-		image.SetPixel(0, 0, Red);
-		image.SetPixel(1, 0, Blue);
-		return image;
-	}
-
 	static Bitmap Draw(BubbleImageView view)
 	{
 		var bitmap = Bitmap.CreateBitmap(200, 200, Bitmap.Config.Argb8888);
