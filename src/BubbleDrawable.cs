@@ -149,7 +149,7 @@ namespace Com.Github.Library.Bubbleview
 			// call returns. It must not be stored.
 			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 			// A null canvas reaches Java as null. What happens then is decided by the Java method.
-			__args[0] = new JniArgumentValue((canvas == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)canvas).Handle);
+			__args[0] = new JniArgumentValue((canvas == null) ? global::System.IntPtr.Zero : canvas.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
 		}
 
@@ -208,7 +208,7 @@ namespace Com.Github.Library.Bubbleview
 			const string __id = "setColorFilter.(Landroid/graphics/ColorFilter;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 			// A null filter is sent to Java as null rather than rejected here.
-			__args[0] = new JniArgumentValue((cf == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)cf).Handle);
+			__args[0] = new JniArgumentValue((cf == null) ? global::System.IntPtr.Zero : cf.Handle);
 			_members.InstanceMethods.InvokeVirtualVoidMethod(__id, this, __args);
 		}
 
@@ -739,14 +739,14 @@ namespace Com.Github.Library.Bubbleview
 				// Handle is already set when the runtime is activating this object for a Java
 				// Builder that already exists, for example one made on the Java side for a managed
 				// subclass. Going on here would build a second Java Builder and drop the first.
-				if (((global::Java.Lang.Object) this).Handle != global::System.IntPtr.Zero)
+				if (Handle != global::System.IntPtr.Zero)
 					return;
 
 				const string __id = "()V";
 				// GetType() is used rather than typeof(Builder). For a managed subclass this
 				// creates the subclass's own Java class, so calls made from Java reach the C#
 				// overrides.
-				var __r = _members.InstanceMethods.StartCreateInstance(__id, ((object) this).GetType(), null);
+				var __r = _members.InstanceMethods.StartCreateInstance(__id, GetType(), null);
 				// For a managed subclass the Java object is only allocated at this point, and its
 				// constructor runs in FinishCreateInstance. The handle is registered before that
 				// call, so any callback made during construction finds this instance.
@@ -870,7 +870,7 @@ namespace Com.Github.Library.Bubbleview
 				const string __id = "arrowLocation.(Lcom/github/library/bubbleview/BubbleDrawable$ArrowLocation;)Lcom/github/library/bubbleview/BubbleDrawable$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 				// A null location is sent as Java null. No value check is made on this side.
-				__args[0] = new JniArgumentValue((arrowLocation == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)arrowLocation).Handle);
+				__args[0] = new JniArgumentValue((arrowLocation == null) ? global::System.IntPtr.Zero : arrowLocation.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Github.Library.Bubbleview.BubbleDrawable.Builder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -955,7 +955,7 @@ namespace Com.Github.Library.Bubbleview
 				// The Java builder receives a reference to this same Bitmap object, and nothing is
 				// copied here. Later changes to the bitmap apply to whatever the Java side kept of
 				// it.
-				__args[0] = new JniArgumentValue((bubbleBitmap == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)bubbleBitmap).Handle);
+				__args[0] = new JniArgumentValue((bubbleBitmap == null) ? global::System.IntPtr.Zero : bubbleBitmap.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Github.Library.Bubbleview.BubbleDrawable.Builder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -1014,7 +1014,7 @@ namespace Com.Github.Library.Bubbleview
 				const string __id = "bubbleType.(Lcom/github/library/bubbleview/BubbleDrawable$BubbleType;)Lcom/github/library/bubbleview/BubbleDrawable$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 				// A null type is sent as Java null, unchecked here.
-				__args[0] = new JniArgumentValue((bubbleType == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)bubbleType).Handle);
+				__args[0] = new JniArgumentValue((bubbleType == null) ? global::System.IntPtr.Zero : bubbleType.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Github.Library.Bubbleview.BubbleDrawable.Builder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}
@@ -1071,7 +1071,7 @@ namespace Com.Github.Library.Bubbleview
 				const string __id = "rect.(Landroid/graphics/RectF;)Lcom/github/library/bubbleview/BubbleDrawable$Builder;";
 				JniArgumentValue* __args = stackalloc JniArgumentValue[1];
 				// The same Java RectF object is passed, not a copy made here.
-				__args[0] = new JniArgumentValue((rect == null) ? global::System.IntPtr.Zero : ((global::Java.Lang.Object)rect).Handle);
+				__args[0] = new JniArgumentValue((rect == null) ? global::System.IntPtr.Zero : rect.Handle);
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod(__id, this, __args);
 				return global::Java.Lang.Object.GetObject<global::Com.Github.Library.Bubbleview.BubbleDrawable.Builder>(__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			}

@@ -60,7 +60,7 @@ namespace Com.Github.Library.Bubbleview
             var __args = stackalloc global::Java.Interop.JniArgumentValue [1];
             // A null context is sent as a null JNI reference; what happens then is up to the Java
             // constructor.
-            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
             // Passing GetType() rather than the bound type lets a managed subclass be created
             // through its own Java type.
             var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
@@ -80,7 +80,7 @@ namespace Com.Github.Library.Bubbleview
 
             const string __id = "(Landroid/content/Context;Landroid/util/AttributeSet;)V";
             var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
             __args [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
             var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
             SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
@@ -96,7 +96,7 @@ namespace Com.Github.Library.Bubbleview
 
             const string __id = "(Landroid/content/Context;Landroid/util/AttributeSet;I)V";
             var __args = stackalloc global::Java.Interop.JniArgumentValue [3];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
             __args [1] = new global::Java.Interop.JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
             __args [2] = new global::Java.Interop.JniArgumentValue (defStyle);
             var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
@@ -112,7 +112,7 @@ namespace Com.Github.Library.Bubbleview
             // Java class exactly or the lookup fails at run time.
             const string __id = "dp2px.(Landroid/content/Context;I)I";
             var __args = stackalloc global::Java.Interop.JniArgumentValue [2];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((context == null) ? IntPtr.Zero : context.Handle);
             __args [1] = new global::Java.Interop.JniArgumentValue (dp);
             // Static call, so no view instance is needed; the result is whatever int the Java
             // method returns.
@@ -126,8 +126,8 @@ namespace Com.Github.Library.Bubbleview
         {
             const string __id = "getBitmapFromDrawable.(Landroid/content/Context;Landroid/graphics/drawable/Drawable;III)Landroid/graphics/Bitmap;";
             var __args = stackalloc global::Java.Interop.JniArgumentValue [5];
-            __args [0] = new global::Java.Interop.JniArgumentValue ((mContext == null) ? IntPtr.Zero : ((global::Java.Lang.Object) mContext).Handle);
-            __args [1] = new global::Java.Interop.JniArgumentValue ((drawable == null) ? IntPtr.Zero : ((global::Java.Lang.Object) drawable).Handle);
+            __args [0] = new global::Java.Interop.JniArgumentValue ((mContext == null) ? IntPtr.Zero : mContext.Handle);
+            __args [1] = new global::Java.Interop.JniArgumentValue ((drawable == null) ? IntPtr.Zero : drawable.Handle);
             __args [2] = new global::Java.Interop.JniArgumentValue (width);
             __args [3] = new global::Java.Interop.JniArgumentValue (height);
             __args [4] = new global::Java.Interop.JniArgumentValue (defaultSize);
