@@ -110,8 +110,7 @@ namespace Com.Github.Library.Bubbleview
 					// exactly BubbleDrawable. For a managed subclass it calls this class's Java
 					// implementation directly, so an override that calls base does not loop back
 					// into itself.
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method(__id, this, null);
 				}
 				finally
 				{
@@ -348,8 +347,7 @@ namespace Com.Github.Library.Bubbleview
 					{
 						// Always dispatched virtually, so the result comes from the Java body of
 						// the constant it is called on.
-						var __rm = _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
-						return __rm;
+						return _members.InstanceMethods.InvokeAbstractInt32Method(__id, this, null);
 					}
 					finally
 					{
@@ -550,11 +548,7 @@ namespace Com.Github.Library.Bubbleview
 				get
 				{
 					const string __id = "DEFAULT_ANGLE.F";
-
-					{
-						var __v = _members.StaticFields.GetSingleValue(__id);
-						return __v;
-					}
+					return _members.StaticFields.GetSingleValue(__id);
 				}
 
 				set
@@ -579,11 +573,7 @@ namespace Com.Github.Library.Bubbleview
 				get
 				{
 					const string __id = "DEFAULT_ARROW_HEIGHT.F";
-
-					{
-						var __v = _members.StaticFields.GetSingleValue(__id);
-						return __v;
-					}
+					return _members.StaticFields.GetSingleValue(__id);
 				}
 
 				set
@@ -608,11 +598,7 @@ namespace Com.Github.Library.Bubbleview
 				get
 				{
 					const string __id = "DEFAULT_ARROW_POSITION.F";
-
-					{
-						var __v = _members.StaticFields.GetSingleValue(__id);
-						return __v;
-					}
+					return _members.StaticFields.GetSingleValue(__id);
 				}
 
 				set
@@ -639,11 +625,7 @@ namespace Com.Github.Library.Bubbleview
 				get
 				{
 					const string __id = "DEFAULT_ARROW_WITH.F";
-
-					{
-						var __v = _members.StaticFields.GetSingleValue(__id);
-						return __v;
-					}
+					return _members.StaticFields.GetSingleValue(__id);
 				}
 
 				set
@@ -670,11 +652,7 @@ namespace Com.Github.Library.Bubbleview
 					// "I" is the JNI descriptor for int. The same signed-int rule as BubbleColor
 					// applies when assigning a hex colour.
 					const string __id = "DEFAULT_BUBBLE_COLOR.I";
-
-					{
-						var __v = _members.StaticFields.GetInt32Value(__id);
-						return __v;
-					}
+					return _members.StaticFields.GetInt32Value(__id);
 				}
 
 				set

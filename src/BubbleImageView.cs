@@ -116,8 +116,7 @@ namespace Com.Github.Library.Bubbleview
             __args [1] = new global::Java.Interop.JniArgumentValue (dp);
             // Static call, so no view instance is needed; the result is whatever int the Java
             // method returns.
-            var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-            return __rm;
+            return _members.StaticMethods.InvokeInt32Method (__id, __args);
         }
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.github.library.bubbleview']/class[@name='BubbleImageView']/method[@name='getBitmapFromDrawable' and count(parameter)=5 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.graphics.drawable.Drawable'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
