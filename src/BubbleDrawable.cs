@@ -134,8 +134,8 @@ namespace Com.Github.Library.Bubbleview
 		static void n_Draw_Landroid_graphics_Canvas_(IntPtr jnienv, IntPtr native__this, IntPtr native_canvas)
 		{
 			global::Com.Github.Library.Bubbleview.BubbleDrawable __this = global::Java.Lang.Object.GetObject<global::Com.Github.Library.Bubbleview.BubbleDrawable>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Graphics.Canvas p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Canvas>(native_canvas, JniHandleOwnership.DoNotTransfer);
-			__this.Draw(p0);
+			global::Android.Graphics.Canvas canvas = global::Java.Lang.Object.GetObject<global::Android.Graphics.Canvas>(native_canvas, JniHandleOwnership.DoNotTransfer);
+			__this.Draw(canvas);
 		}
 #pragma warning restore 0169
 
@@ -195,8 +195,8 @@ namespace Com.Github.Library.Bubbleview
 		static void n_SetColorFilter_Landroid_graphics_ColorFilter_(IntPtr jnienv, IntPtr native__this, IntPtr native_cf)
 		{
 			global::Com.Github.Library.Bubbleview.BubbleDrawable __this = global::Java.Lang.Object.GetObject<global::Com.Github.Library.Bubbleview.BubbleDrawable>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.Graphics.ColorFilter p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.ColorFilter>(native_cf, JniHandleOwnership.DoNotTransfer);
-			__this.SetColorFilter(p0);
+			global::Android.Graphics.ColorFilter cf = global::Java.Lang.Object.GetObject<global::Android.Graphics.ColorFilter>(native_cf, JniHandleOwnership.DoNotTransfer);
+			__this.SetColorFilter(cf);
 		}
 #pragma warning restore 0169
 
